@@ -1,5 +1,4 @@
 using Android.App;
-using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using patch.AuthDialog.api.KfkModel;

@@ -293,3 +293,8 @@ namespace Android.Support.Annotation_v7 {
 		int Otherwise ();
 	}
 }
+namespace Android.Support.Annotation_v7 {
+	[Register ("android/support/annotation_v7/RestrictTo$Scope")]
+	public sealed class RestrictToScope {
+	}
+}
