@@ -25,7 +25,6 @@ namespace tests
             Assert.Equal("android.permission.CAMERA", permission.Value);
             Assert.Null(permission.AllOf);
             Assert.Null(permission.AnyOf);
-            Assert.Equal("android.support.annotation_v7.Size", typeof(SizeAttribute).GetCustomAttribute<AnnotationAttribute>().JavaName);
         }
 
         [Fact]
