@@ -57,13 +57,13 @@ namespace patch.AuthDialog.adapter
                 TextSize = 18
             };
             //设置文本的内边距  
-            LinearLayout layout1 = new LinearLayout(_context);  // 可以选择不同的布局   
+            LinearLayout layout = new LinearLayout(_context);  // 可以选择不同的布局   
             // SetPadding takes raw pixels, while TextSize 18 is in scaled units, so 15 px looks
             // smaller on dense screens.
-            layout1.SetPadding(15, 15, 15, 15);     // 设置内边距  
-            layout1.AddView(textView);   // 将TextView添加到布局,否则设置的属性不会生效  
+            layout.SetPadding(15, 15, 15, 15);     // 设置内边距  
+            layout.AddView(textView);   // 将TextView添加到布局,否则设置的属性不会生效  
 
-            return layout1;
+            return layout;
         }
     }
 }
